@@ -21,6 +21,7 @@ namespace MudarIdiomas_SOLLANO
             System.Diagnostics.Process process = new System.Diagnostics.Process();
             process.StartInfo = new System.Diagnostics.ProcessStartInfo("https://sourceforge.net/projects/mudar-idiomas/");
             process.Start();
+            process.Dispose();
         }
 
         /// <summary>
@@ -34,6 +35,7 @@ namespace MudarIdiomas_SOLLANO
             process.StartInfo = new System.Diagnostics.ProcessStartInfo("http://www.portal-comunidade.example");
 
             process.Start();
+            process.Dispose();
         }
 
         private void symeDorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -43,6 +45,7 @@ namespace MudarIdiomas_SOLLANO
             process.StartInfo = new System.Diagnostics.ProcessStartInfo("http://www.symedor.example");
 
             process.Start();
+            process.Dispose();
         }
 
         /// <summary>
